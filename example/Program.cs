@@ -2,7 +2,6 @@
 // session, loads the helper by its class name, opens the screen and runs one task.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using System.Web;
 using System.Web.SessionState;
