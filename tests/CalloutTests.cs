@@ -70,6 +70,21 @@ namespace ScreenHelpers.Tests
         }
 
         [Theory, MemberData(nameof(Helpers))]
+        public void ExchangingDataGivesTheAuthorsAnswers(string className)
+        {
+            object helper = Load(className);
+            var ilbo = (IILBO)helper;
+            var context = (IContext)helper;
+
+            ilbo.SetDataItem("grdOrders", "qty", 1, "5");
+            Assert.Equal("", ilbo.GetDataItem("grdOrders", "qty", 1));
+            Assert.Equal(1, ilbo.GetDataItemInstances("grdOrders", "qty"));
+            context.SetContextValue("ouinstance", "2");
+            Assert.Equal(true, context.GetContextValue("ouinstance"));
+            Assert.Empty(((Message)sessionManager.GetMessageObject()).Messages);
+        }
+
+        [Theory, MemberData(nameof(Helpers))]
         public void FillMessageObjectAddsTheErrorToTheSessionsMessageObject(string className)
         {
             object helper = Load(className);
