@@ -27,9 +27,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sTemp = "";
-
-                return sTemp;
+                return "";
             }
             catch (Exception ex)
             {
@@ -67,9 +65,7 @@ namespace ScreenHelpers
         { 
             try
             {
-                IGlobalVariable global = null; ;
-
-                return global;
+                return null;
             }
             catch (Exception ex)
             {
@@ -185,10 +181,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sDisplayURL = "";
-                
-
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -213,8 +206,7 @@ namespace ScreenHelpers
         {
             try
             {
-                object result = true;
-                return result;
+                return true;
             }
             catch (Exception ex)
             {
@@ -571,11 +563,9 @@ namespace ScreenHelpers
 
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl control;
             try
             {
-                control = null;
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
@@ -586,11 +576,9 @@ namespace ScreenHelpers
 
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl control;
             try
             {
-                control = null;
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
@@ -601,11 +589,9 @@ namespace ScreenHelpers
 
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl control;
             try
             {
-                control = null;
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
@@ -616,11 +602,9 @@ namespace ScreenHelpers
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl control;
             try
             {
-                control = null;
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
@@ -633,11 +617,9 @@ namespace ScreenHelpers
 
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl control;
             try
             {
-                control = null;
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
@@ -648,11 +630,9 @@ namespace ScreenHelpers
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl control;
             try
             {
-                control = null;
-                return control;
+                return null;
             }
             catch (Exception ex)
             {
@@ -665,9 +645,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sTemp = "";
-
-                return sTemp;
+                return "";
             }
             catch (Exception ex)
             {
@@ -680,9 +658,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sTemp = "";
-
-                return sTemp;
+                return "";
             }
             catch (Exception ex)
             {
@@ -695,9 +671,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sTemp = "";
-
-                return sTemp;
+                return "";
             }
             catch (Exception ex)
             {
@@ -710,9 +684,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sTemp = "";
-
-                return sTemp;
+                return "";
             }
             catch (Exception ex)
             {
@@ -725,9 +697,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sTemp = "";
-
-                return sTemp;
+                return "";
             }
             catch (Exception ex)
             {
@@ -740,9 +710,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sTemp = "";
-
-                return sTemp;
+                return "";
             }
             catch (Exception ex)
             {
@@ -903,11 +871,9 @@ namespace ScreenHelpers
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
-            IGlobalVariable vari;
             try
             {
-                vari = null;
-                return vari;
+                return null;
             }
             catch (Exception ex)
             {
@@ -918,11 +884,9 @@ namespace ScreenHelpers
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable vari;
             try
             {
-                vari = null;
-                return vari;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1485,8 +1449,7 @@ namespace ScreenHelpers
         {
             try
             {
-                object result = null; ;
-                return result;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1499,8 +1462,7 @@ namespace ScreenHelpers
         {
             try
             {
-                object result = null; ;
-                return result;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1513,8 +1475,7 @@ namespace ScreenHelpers
         {
             try
             {
-                object result = null;
-                return result;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1527,8 +1488,7 @@ namespace ScreenHelpers
         {
             try
             {
-                object result = null;
-                return result;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1541,8 +1501,7 @@ namespace ScreenHelpers
         {
             try
             {
-                object result = null; ;
-                return result;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1555,8 +1514,7 @@ namespace ScreenHelpers
         {
             try
             {
-                object result = null; ;
-                return result;
+                return null;
             }
             catch (Exception ex1)
             {
@@ -1749,8 +1707,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1763,8 +1720,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1777,8 +1733,7 @@ namespace ScreenHelpers
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex1)
             {
