@@ -1446,7 +1446,7 @@ namespace ScreenHelpers {
                 Imsg = SManager.GetMessageObject();
                 Imsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
-            catch (Exception exx) {
+            catch (Exception) {
             }
 
         }

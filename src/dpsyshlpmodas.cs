@@ -1788,10 +1788,10 @@ namespace ScreenHelpers
             try
             {
 
-                ISessionManager siesman = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage iMSg = siesman.GetMessageObject();
+                ISessionManager SManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = SManager.GetMessageObject();
 
-                iMSg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception) { }
         }
