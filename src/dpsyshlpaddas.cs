@@ -18,7 +18,7 @@ namespace ScreenHelpers
 /// </summary>
 public class dpsyshlpaddas : IILBO, IContext, IIlboCallOut
 {
-    #region IILBO1 Members
+    #region IILBO Members
 
     public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
     {
